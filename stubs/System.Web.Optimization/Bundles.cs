@@ -1,0 +1,62 @@
+// Stand-in for the System.Web.Optimization package, which no registry here serves. It holds only what
+// the application calls: BundleTable.Bundles, ScriptBundle(path).Include(files) and Scripts.Render(path).
+// Render writes one <script src> for each file of a registered bundle (no minifying or joining), and a
+// path that is no bundle as it is.
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Web;
+
+namespace System.Web.Optimization
+{
+    public class Bundle
+    {
+        public Bundle(string virtualPath) { Path = virtualPath; }
+
+        public string Path { get; private set; }
+
+        internal List<string> Files { get; } = new List<string>();
+
+        public Bundle Include(params string[] virtualPaths)
+        {
+            Files.AddRange(virtualPaths);
+            return this;
+        }
+    }
+
+    public class ScriptBundle : Bundle
+    {
+        public ScriptBundle(string virtualPath) : base(virtualPath) { }
+    }
+
+    public class BundleCollection : List<Bundle>
+    {
+        public Bundle GetBundleFor(string virtualPath)
+        {
+            return this.FirstOrDefault(b => string.Equals(b.Path, virtualPath, StringComparison.OrdinalIgnoreCase));
+        }
+    }
+
+    public static class BundleTable
+    {
+        public static BundleCollection Bundles { get; } = new BundleCollection();
+    }
+
+    public static class Scripts
+    {
+        public static IHtmlString Render(params string[] paths)
+        {
+            var html = new StringBuilder();
+            foreach (var path in paths)
+            {
+                var bundle = BundleTable.Bundles.GetBundleFor(path);
+                foreach (var file in bundle != null ? bundle.Files : new List<string> { path })
+                {
+                    var src = file.StartsWith("~") ? VirtualPathUtility.ToAbsolute(file) : file;
+                    html.AppendLine("<script src=\"" + HttpUtility.HtmlAttributeEncode(src) + "\"></script>");
+                }
+            }
+            return new HtmlString(html.ToString());
+        }
+    }
+}
