@@ -16,11 +16,10 @@ namespace ASP
             // The database exists (App_Data/schema.sql): Entity Framework must not create or check it.
             Database.SetInitializer<obrivex_form_s_oEntities>(null);
 
-            RouteTable.Routes.IgnoreRoute("{resource}.axd/{*pathInfo}");
             RouteTable.Routes.MapRoute(
                 name: "Default",
                 url: "{controller}/{action}/{id}",
-                defaults: new { controller = "Home", action = "Index", id = UrlParameter.Optional });
+                defaults: new { id = UrlParameter.Optional });
 
             BundleTable.Bundles.Add(new ScriptBundle("~/bundles/jqueryval").Include(
                 "~/Scripts/jquery.validate.js",

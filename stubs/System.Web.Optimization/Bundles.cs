@@ -5,41 +5,30 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using System.Web;
 
 namespace System.Web.Optimization
 {
-    public class Bundle
+    public class ScriptBundle
     {
-        public Bundle(string virtualPath) { Path = virtualPath; }
+        public ScriptBundle(string virtualPath)
+        {
+            Path = virtualPath;
+        }
 
-        public string Path { get; private set; }
+        internal string Path { get; }
 
         internal List<string> Files { get; } = new List<string>();
 
-        public Bundle Include(params string[] virtualPaths)
+        public ScriptBundle Include(params string[] virtualPaths)
         {
             Files.AddRange(virtualPaths);
             return this;
         }
     }
 
-    public class ScriptBundle : Bundle
-    {
-        public ScriptBundle(string virtualPath) : base(virtualPath) { }
-    }
-
-    public class BundleCollection : List<Bundle>
-    {
-        public Bundle GetBundleFor(string virtualPath)
-        {
-            return this.FirstOrDefault(b => string.Equals(b.Path, virtualPath, StringComparison.OrdinalIgnoreCase));
-        }
-    }
-
     public static class BundleTable
     {
-        public static BundleCollection Bundles { get; } = new BundleCollection();
+        public static List<ScriptBundle> Bundles { get; } = new List<ScriptBundle>();
     }
 
     public static class Scripts
@@ -49,7 +38,7 @@ namespace System.Web.Optimization
             var html = new StringBuilder();
             foreach (var path in paths)
             {
-                var bundle = BundleTable.Bundles.GetBundleFor(path);
+                var bundle = BundleTable.Bundles.FirstOrDefault(b => string.Equals(b.Path, path, StringComparison.OrdinalIgnoreCase));
                 foreach (var file in bundle != null ? bundle.Files : new List<string> { path })
                 {
                     var src = file.StartsWith("~") ? VirtualPathUtility.ToAbsolute(file) : file;
