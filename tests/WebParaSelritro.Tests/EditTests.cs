@@ -4,12 +4,10 @@ using Xunit;
 
 public class EditTests
 {
-    static readonly byte[] Firma = { 0xFF, 0xD8, 0xFF, 0xE0 };
-
     [Fact]
     public async Task EditPageShowsTheRecordAndDrawsTheAudiograms()
     {
-        var (expediente, id) = Site.Seed("Cuerpo extraño", "Hipoacusia leve", Firma);
+        var (expediente, id) = Site.Seed("Cuerpo extraño", "Hipoacusia leve", Site.Firma);
         var page = await Site.Browser().GetStringAsync($"/Audiometrias/Edit/{id}");
 
         Assert.Contains($"&nbsp;&nbsp;{expediente}</td>", page);
@@ -27,7 +25,7 @@ public class EditTests
     [Fact]
     public async Task CancelLeadsToTheExpedientePage()
     {
-        var (expediente, id) = Site.Seed("Cuerpo extraño", "Hipoacusia leve", Firma);
+        var (expediente, id) = Site.Seed("Cuerpo extraño", "Hipoacusia leve", Site.Firma);
         var browser = Site.Browser();
         var page = await browser.GetStringAsync($"/Audiometrias/Edit/{id}");
         var cancel = Regex.Match(page, "<a href=\"([^\"]+)\">Cancelar</a>").Groups[1].Value;

@@ -3,8 +3,6 @@ using Xunit;
 
 public class SaveTests
 {
-    static readonly byte[] Firma = { 0xFF, 0xD8, 0xFF, 0xE0 };
-
     // Opens the edit page, then posts it back as the browser does, with the given fields.
     static async Task<HttpResponseMessage> Save(int expediente, int id, byte[] archivo, params (string Name, string Value)[] fields)
     {
@@ -15,7 +13,7 @@ public class SaveTests
             { new StringContent(Site.Token(page)), "__RequestVerificationToken" },
             { new StringContent(id.ToString()), "Id_AudioMetria" },
             { new StringContent(expediente.ToString()), "Id_Formulario_S_O" },
-            { new StringContent(Convert.ToBase64String(Firma)), "Firma" },
+            { new StringContent(Convert.ToBase64String(Site.Firma)), "Firma" },
         };
         foreach (var (name, value) in fields)
             form.Add(new StringContent(value), name);
@@ -30,7 +28,7 @@ public class SaveTests
     [Fact]
     public async Task SaveStoresTheFormAndTheNewSignature()
     {
-        var (expediente, id) = Site.Seed("Cuerpo extraño", "Hipoacusia leve", Firma);
+        var (expediente, id) = Site.Seed("Cuerpo extraño", "Hipoacusia leve", Site.Firma);
         byte[] picture = { 0x89, 0x50, 0x4E, 0x47 };
         var response = await Save(expediente, id, picture,
             ("trabaja_trabajado_en_areas_ruidosas", "true"), ("trabaja_trabajado_en_areas_ruidosas", "false"),
@@ -52,18 +50,18 @@ public class SaveTests
     [Fact]
     public async Task SaveErrorsAndKeptSignature()
     {
-        var (expediente, id) = Site.Seed("Cuerpo extraño", "Hipoacusia leve", Firma);
+        var (expediente, id) = Site.Seed("Cuerpo extraño", "Hipoacusia leve", Site.Firma);
 
         var rejected = await Save(expediente, id, new byte[] { 1 }, ("Oiz_500", "abc"), ("Resultado", "Hipoacusia severa"));
         Assert.Equal(HttpStatusCode.OK, rejected.StatusCode);
         Assert.Matches("class=\"input-validation-error\"[^>]*id=\"Oiz_500\"[^>]*value=\"abc\"", await rejected.Content.ReadAsStringAsync());
         Assert.Equal(25m, Column("Oiz_500", id));
         Assert.Equal("Hipoacusia leve", Column("Resultado", id));
-        Assert.Equal(Firma, Column("Firma", id));
+        Assert.Equal(Site.Firma, Column("Firma", id));
 
         var withoutFile = await Save(expediente, id, null, ("Oiz_500", "35"));
         Assert.Equal(HttpStatusCode.Redirect, withoutFile.StatusCode);
         Assert.Equal(35m, Column("Oiz_500", id));
-        Assert.Equal(Firma, Column("Firma", id));
+        Assert.Equal(Site.Firma, Column("Firma", id));
     }
 }

@@ -21,6 +21,9 @@ static class Site
         return command.ExecuteScalar();
     }
 
+    // The stored signature of a seeded audiometry.
+    public static readonly byte[] Firma = { 0xFF, 0xD8, 0xFF, 0xE0 };
+
     // An expediente of the company "Constructora Norte" with its general data and one audiometry.
     public static (int Expediente, int Audiometria) Seed(string otoscopia, string resultado, byte[] firma)
     {
