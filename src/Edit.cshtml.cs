@@ -83,14 +83,13 @@ namespace ASP
             #line 8 "..\..\Views\Audiometrias\Edit.cshtml"
   
     ViewBag.Title = "Editar";
-    // The context made here is never disposed in this view.
+    // The context made here is disposed at the end of Execute.
     obrivex_form_s_oEntities db = new obrivex_form_s_oEntities();
     // These lookups run inside the view, on a context the view creates for itself, so the page
-    // reads the database on its own apart from whatever the controller loaded. FirstOrDefault
-    // gives null when no row matches Model.Id_Formulario_S_O, and the first dereference below
-    // would then throw while the page renders.
+    // reads the database on its own apart from whatever the controller loaded. An expediente
+    // without general data gets an empty Info_general, so its header fields print blank.
     Formulario_S_O Ahistoria = db.Formulario_S_O.FirstOrDefault(f => f.Id_Formulario_S_O == Model.Id_Formulario_S_O);
-    Info_general Ligeneral = db.Info_general.FirstOrDefault(l => l.Id_Formulario_S_O == Model.Id_Formulario_S_O);
+    Info_general Ligeneral = db.Info_general.FirstOrDefault(l => l.Id_Formulario_S_O == Model.Id_Formulario_S_O) ?? new Info_general();
 
             
             #line default
@@ -1067,10 +1066,7 @@ WriteLiteral(">Linea Base ");
 
             
             #line 353 "..\..\Views\Audiometrias\Edit.cshtml"
-                                // Fecha.Value throws when Fecha has no value, so a record with a
-                                // null date fails here even though the header line above prints
-                                // the same field without trouble.
-                                Write(Ligeneral.Fecha.Value.ToShortDateString());
+                                Write(Ligeneral.Fecha?.ToShortDateString());
 
             
             #line default
@@ -1756,6 +1752,7 @@ WriteLiteral("<script>\r\n    var oiz_500 = document.getElementById(\"Oiz_500\")
 "teps: 10,\r\n            scaleStepWidth: 10,\r\n            scaleStartValue: 0\r\n   " +
 "     });\r\n    }\r\n    DoGraphics();\r\n\r\n</script>\r\n");
 
+            db.Dispose();
         }
     }
 }

@@ -38,15 +38,28 @@ public class EditTests
     }
 
     [Fact]
-    public async Task RecordWithoutListsOrSignatureStillRenders()
+    public async Task RecordWithoutListsSignatureOrDatesStillRenders()
     {
-        var (_, id) = Site.Seed(null, null, null);
+        var (expediente, id) = Site.Seed(null, null, null);
+        Site.Sql("UPDATE \"Info_general\" SET \"Fecha\" = NULL WHERE \"Id_Formulario_S_O\" = $1", expediente);
         var page = await Site.Browser().GetStringAsync($"/Audiometrias/Edit/{id}");
 
         Assert.DoesNotContain("selected", page);
         Assert.Contains("<option>Sin patología aparente</option>", page);
         Assert.Contains("<option>Audición normal</option>", page);
         Assert.DoesNotContain("<img", page);
+        Assert.Contains("Linea Base </p>", page);
+    }
+
+    [Fact]
+    public async Task ExpedienteWithoutGeneralDataStillRenders()
+    {
+        var (expediente, id) = Site.Seed("Cuerpo extraño", "Hipoacusia leve", Site.Firma);
+        Site.Sql("DELETE FROM \"Info_general\" WHERE \"Id_Formulario_S_O\" = $1", expediente);
+        var page = await Site.Browser().GetStringAsync($"/Audiometrias/Edit/{id}");
+
+        Assert.Contains($"&nbsp;&nbsp;{expediente}</td>", page);
+        Assert.Contains("Constructora Norte", page);
     }
 
     [Fact]
